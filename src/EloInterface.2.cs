@@ -14,12 +14,6 @@ namespace Torrimex.EloInterface
         TempWrite = 1,
         Write = 2
     }
-    public enum GetPointsStatus
-    {
-        InitialTouch = 1,
-        StreamTouch = 2,
-        UnTouch = 4
-    }
 
     public enum GetPointsCode { 
         

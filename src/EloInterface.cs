@@ -19,7 +19,10 @@ namespace Torrimex.EloInterface
 		TH_OOR,
 		TH_CAL,
 		TH_SW_UA,
-		TH_ERR
+		TH_ERR,
+		InitialTouch = 1,
+		StreamTouch = 2,
+		UnTouch = 4
 	};
 
 	public class BeepInfo
