@@ -3,9 +3,9 @@ using System;
 namespace Torrimex.EloInterface
 {
 	/// <summary>
-	/// Reported with each touch point through TouchPointInfo.Status; the members keep their default
-	/// numbering from zero in declaration order, so adding or reordering members changes the
-	/// numbers callers receive.
+	/// Reported with each touch point through TouchPointInfo.Status; the TH_ members keep their default
+	/// numbering from zero in declaration order, so adding or reordering members among them changes the
+	/// numbers callers receive. InitialTouch, StreamTouch and UnTouch take the values given to them.
 	/// </summary>
 	public enum GetPointsStatus
 	{
