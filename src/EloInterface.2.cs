@@ -26,7 +26,7 @@ namespace Torrimex.EloInterface
     #endregion
 
     /// <summary>
-    /// Each method forwards to the matching Module1 call and throws on any non-zero result, with
+    /// Each method forwards to the matching EloPubIf call and throws on any non-zero result, with
     /// the driver code in the message. A zero result means success.
     /// </summary>
     public class EloTouchScreenInterface
@@ -40,7 +40,7 @@ namespace Torrimex.EloInterface
         private void EloCancel()
         {
             int retVal;
-            retVal = Module1.EloCancel();
+            retVal = EloPubIf.EloCancel();
 
             if (retVal != 0)
             {
@@ -54,7 +54,7 @@ namespace Torrimex.EloInterface
         public void EloSetMouseMode(ushort mouseMode, uint nScrNum)
         {
             int retVal;
-            retVal = Module1.EloSetMouseMode(mouseMode, nScrNum);
+            retVal = EloPubIf.EloSetMouseMode(mouseMode, nScrNum);
 
             if (retVal != 0)
             {
@@ -65,9 +65,9 @@ namespace Torrimex.EloInterface
         public void EloSetTouchReportingState([MarshalAs(UnmanagedType.U1)] bool touchReportingState, uint nScrNum)
         {
             int retVal;
-            // The bool is passed to the driver as the integer 1 or 0, because the Module1 call
+            // The bool is passed to the driver as the integer 1 or 0, because the EloPubIf call
             // takes an int rather than a bool.
-            retVal = Module1.EloSetTouchReportingState(touchReportingState== true ? (1) :(0), nScrNum);
+            retVal = EloPubIf.EloSetTouchReportingState(touchReportingState== true ? (1) :(0), nScrNum);
 
             if (retVal != 0)
             {
@@ -80,7 +80,7 @@ namespace Torrimex.EloInterface
             int retVal;
             // ToInt32 throws OverflowException in a 64-bit process when the handle does not fit in
             // 32 bits.
-            retVal = Module1.EloSwapButton(hWndPtr.ToInt32(), dwCnt, nScrNum);
+            retVal = EloPubIf.EloSwapButton(hWndPtr.ToInt32(), dwCnt, nScrNum);
 
             if (retVal != 0)
             {
@@ -91,7 +91,7 @@ namespace Torrimex.EloInterface
         public void EloSetLeftHandedMouse([MarshalAs(UnmanagedType.U1)] bool bLeftHandedMouse)
         {
             int retVal;
-            retVal = Module1.EloSetLeftHandedMouse( bLeftHandedMouse==true ? (1) : (0) );
+            retVal = EloPubIf.EloSetLeftHandedMouse( bLeftHandedMouse==true ? (1) : (0) );
 
             if (retVal != 0)
             {

@@ -2,7 +2,7 @@
  * Stand-in for the Elo touchscreen driver's native library EloPubIf, which is a Windows device
  * driver that this machine does not have. It drives no device: it has two touchscreens, numbers
  * 0 and 1, checks what each call receives, and prints one line of it to standard output.
- * It exports the five functions that the library's Module1 calls, each returning 0 for success.
+ * It exports the five functions that the library's EloPubIf class calls, each returning 0 for success.
  */
 #include <stdio.h>
 

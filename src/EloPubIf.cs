@@ -6,7 +6,7 @@ namespace Torrimex.EloInterface
     /// The binding to the Elo driver's native library: EloPubIf.dll on Windows, libEloPubIf.so on
     /// Linux. Each call returns the driver's result, 0 for success.
     /// </summary>
-    internal static class Module1
+    internal static class EloPubIf
     {
         #region Driver Calls
 
