@@ -67,7 +67,7 @@ namespace Torrimex.EloInterface
             int retVal;
             // The bool is passed to the driver as the integer 1 or 0, because the EloPubIf call
             // takes an int rather than a bool.
-            retVal = EloPubIf.EloSetTouchReportingState(touchReportingState== true ? (1) :(0), nScrNum);
+            retVal = EloPubIf.EloSetTouchReportingState(touchReportingState ? 1 : 0, nScrNum);
 
             if (retVal != 0)
             {
@@ -91,7 +91,7 @@ namespace Torrimex.EloInterface
         public void EloSetLeftHandedMouse([MarshalAs(UnmanagedType.U1)] bool bLeftHandedMouse)
         {
             int retVal;
-            retVal = EloPubIf.EloSetLeftHandedMouse( bLeftHandedMouse==true ? (1) : (0) );
+            retVal = EloPubIf.EloSetLeftHandedMouse(bLeftHandedMouse ? 1 : 0);
 
             if (retVal != 0)
             {
