@@ -75,7 +75,7 @@ namespace Torrimex.EloInterface
             }
         }
 
-        public unsafe void EloSwapButton(IntPtr hWndPtr, uint dwCnt, uint nScrNum)
+        public void EloSwapButton(IntPtr hWndPtr, uint dwCnt, uint nScrNum)
         {
             int retVal;
             // ToInt32 throws OverflowException in a 64-bit process when the handle does not fit in
