@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
-using Microsoft.Win32;
 
 namespace Torrimex.EloInterface
 {
@@ -62,7 +60,7 @@ namespace Torrimex.EloInterface
             }
 
         }
-        public void EloSetTouchReportingState([MarshalAs(UnmanagedType.U1)] bool touchReportingState, uint nScrNum)
+        public void EloSetTouchReportingState(bool touchReportingState, uint nScrNum)
         {
             int retVal;
             // The bool is passed to the driver as the integer 1 or 0, because the EloPubIf call
@@ -88,7 +86,7 @@ namespace Torrimex.EloInterface
             }
         }
 
-        public void EloSetLeftHandedMouse([MarshalAs(UnmanagedType.U1)] bool bLeftHandedMouse)
+        public void EloSetLeftHandedMouse(bool bLeftHandedMouse)
         {
             int retVal;
             retVal = EloPubIf.EloSetLeftHandedMouse(bLeftHandedMouse ? 1 : 0);
