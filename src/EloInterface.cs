@@ -43,9 +43,6 @@ namespace Torrimex.EloInterface
 		public int nOffsetY;
 		public int xyswap;
 		public int MonitorNumber;
-		/// <summary>
-		/// RegistryOp is declared outside this file, so its members are not known here.
-		/// </summary>
 		public RegistryOp CalMode;
 		public int xRes;
 		public int yRes;

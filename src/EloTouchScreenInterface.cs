@@ -32,9 +32,6 @@ namespace Torrimex.EloInterface
 
         #region Private Methods
 
-        /// <summary>
-        /// This method is private, so it can only be called from inside this class.
-        /// </summary>
         private void EloCancel()
         {
             int retVal;
