@@ -1,5 +1,4 @@
 using System;
-using Torrimex.EloInterface;
 using Xunit;
 
 namespace Torrimex.EloInterface.Tests
